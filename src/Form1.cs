@@ -33,9 +33,7 @@ namespace VBClickerGame
         {
             try
             {
-                // Compares in double, so fractional costs round up for affordability: at 132.3 the
-                // player needs 133 clicks, while line 373 deducts only 132.
-                if (Counter >= UpgradeCost)
+                if (Counter >= Math.Round(UpgradeCost))
                 {
                     // Checked arithmetic throws OverflowException on huge costs; the catch below
                     // reports it.

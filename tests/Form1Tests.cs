@@ -103,6 +103,12 @@ namespace VBClickerGame.Tests
                 Press(form, "btnAdd", 30);
                 Assert.Null(Press(form, "btnUpgrade"));
                 Assert.Equal(new[] { "0", "63", "1" }, Read(form, "lblClicksAmount", "lblCostAmount", "lblUpgrades"));
+                Press(form, "btnAdd", 33);
+                Press(form, "btnUpgrade");
+                Press(form, "btnAdd", 43);
+                Assert.Equal(new[] { "132", "132" }, Read(form, "lblClicksAmount", "lblCostAmount"));
+                Assert.Null(Press(form, "btnUpgrade"));
+                Assert.Equal(new[] { "0", "278", "3" }, Read(form, "lblClicksAmount", "lblCostAmount", "lblUpgrades"));
             }
         }
 
