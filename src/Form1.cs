@@ -51,14 +51,13 @@ namespace VBClickerGame
             {
                 MessageBox.Show("An error occurred: " + ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
-            // Runs even when the purchase fails, because UpdateLabels never sets this label.
-            lblUpgrades.Text = Upgrade.ToString();
         }
 
         private void UpdateLabels()
         {
             lblClicksAmount.Text = Counter.ToString();
             lblCostAmount.Text = UpgradeCost.ToString("0");
+            lblUpgrades.Text = Upgrade.ToString();
         }
     }
 }

@@ -56,7 +56,7 @@ namespace VBClickerGame.Tests
         }
 
         [Fact]
-        public void StartOpensTheWindowShowingClicksAndCost()
+        public void StartOpensTheWindowShowingClicksCostAndUpgrades()
         {
             string title = null;
             string[] shown = null;
@@ -68,7 +68,7 @@ namespace VBClickerGame.Tests
                     {
                         timer.Stop();
                         title = form.Text;
-                        shown = Read(form, "lblClicksAmount", "lblCostAmount");
+                        shown = Read(form, "lblClicksAmount", "lblCostAmount", "lblUpgrades");
                         form.Close();
                         return;
                     }
@@ -78,7 +78,7 @@ namespace VBClickerGame.Tests
             }
 
             Assert.Equal("Visual Basic Clicker Game", title);
-            Assert.Equal(new[] { "0", "30" }, shown);
+            Assert.Equal(new[] { "0", "30", "0" }, shown);
         }
 
         [Fact]
