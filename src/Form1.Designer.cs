@@ -141,18 +141,15 @@ namespace VBClickerGame
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler obj = btnAdd_Click;
-                Button tempButton = _btnAdd;
-                if (tempButton is not null)
+                if (_btnAdd is not null)
                 {
-                    tempButton.Click -= obj;
+                    _btnAdd.Click -= btnAdd_Click;
                 }
 
                 _btnAdd = value;
-                tempButton = _btnAdd;
-                if (tempButton is not null)
+                if (_btnAdd is not null)
                 {
-                    tempButton.Click += obj;
+                    _btnAdd.Click += btnAdd_Click;
                 }
             }
         }
@@ -195,18 +192,15 @@ namespace VBClickerGame
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler obj = btnUpgrade_Click;
-                Button tempButton = _btnUpgrade;
-                if (tempButton is not null)
+                if (_btnUpgrade is not null)
                 {
-                    tempButton.Click -= obj;
+                    _btnUpgrade.Click -= btnUpgrade_Click;
                 }
 
                 _btnUpgrade = value;
-                tempButton = _btnUpgrade;
-                if (tempButton is not null)
+                if (_btnUpgrade is not null)
                 {
-                    tempButton.Click += obj;
+                    _btnUpgrade.Click += btnUpgrade_Click;
                 }
             }
         }
